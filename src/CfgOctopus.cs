@@ -653,14 +653,14 @@ namespace CfgOctopus
 			_sysCfg = Config.FromFile(ofdConfig.FileName);
 
 			// Saves start directory                
-			Params.UsrStartDir = this.ofdConfig.FileName.Substring(0, this.ofdConfig.FileName.LastIndexOf('\\'));
-			// The directory and file name are remembered separately, split at the last backslash,
-			// for the next load dialog.
-			Params.UsrConfigFilename = this.ofdConfig.FileName.Substring(this.ofdConfig.FileName.LastIndexOf('\\') + 1);
+			Params.UsrStartDir = this.ofdConfig.FileName.Substring(0, this.ofdConfig.FileName.LastIndexOf(Path.DirectorySeparatorChar));
+			// The directory and file name are remembered separately, split at the last directory
+			// separator, for the next load dialog.
+			Params.UsrConfigFilename = this.ofdConfig.FileName.Substring(this.ofdConfig.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 			Params.Save();
 
 			_showCfg();
-			lbCfgFile.Text = this.ofdConfig.FileName.Substring(this.ofdConfig.FileName.LastIndexOf('\\') + 1);
+			lbCfgFile.Text = this.ofdConfig.FileName.Substring(this.ofdConfig.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 			}
 		}
 
