@@ -37,7 +37,10 @@ namespace CfgOctopus.Tests
 			Assert.Equal("-20", Ui.Control<ComboBox>(_form, "cbAud8").SelectedItem);
 			Assert.Equal("-80", Ui.Control<ComboBox>(_form, "cbRssi4").SelectedItem);
 			Assert.True(Ui.Control<RadioButton>(_form, "rbEurop").Checked);
-			Assert.Equal(Properties.Resources.NotConnStr, Ui.Control<Label>(_form, "lbCommPort").Text);
+			Assert.Equal("COM2", Ui.Control<Label>(_form, "lbCommPort").Text);
+			Assert.True(Ui.Control<Button>(_form, "btPrg").Enabled && Ui.Control<Button>(_form, "btRead").Enabled);
+			Assert.True(Ui.Control<Button>(_form, "btServe").Enabled);
+			Assert.True(Ui.Control<ToolStripMenuItem>(_form, "serveAlarmsToolStripMenuItem").Enabled);
 		}
 
 		[Fact]
@@ -110,10 +113,13 @@ namespace CfgOctopus.Tests
 		[Fact]
 		public void ExitClosesTheWindowAndPort()
 		{
+			object port = Ui.Field(_form, "_sp");
+
 			Ui.Click(_form, "exitToolStripMenuItem_Click");
 
 			Assert.True(_form.IsDisposed);
 			Assert.Null(Ui.Field(_form, "_sp"));
+			Assert.False((bool)port.GetType().GetProperty("IsOpen").GetValue(port));
 		}
 	}
 }
