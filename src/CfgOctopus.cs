@@ -413,6 +413,7 @@ namespace CfgOctopus
 
 		if (sender == rbAm1)
 			{
+			_sysCfg.Channels[0].ModoAm = rb.Checked;
 			if (rb.Checked)
 				{
 				cbRds1.Enabled = false; // RDS is not available in AM mode
@@ -430,6 +431,7 @@ namespace CfgOctopus
 			}
 		else if (sender == rbAm2)
 			{
+			_sysCfg.Channels[1].ModoAm = rb.Checked;
 			if (rb.Checked)
 				{
 				cbRds2.Enabled = false; // RDS is not available in AM mode
@@ -447,6 +449,7 @@ namespace CfgOctopus
 			}
 		else if (sender == rbAm3)
 			{
+			_sysCfg.Channels[2].ModoAm = rb.Checked;
 			if (rb.Checked)
 				{
 				cbRds3.Enabled = false; // RDS is not available in AM mode
@@ -464,6 +467,7 @@ namespace CfgOctopus
 			}
 		else if (sender == rbAm4)
 			{
+			_sysCfg.Channels[3].ModoAm = rb.Checked;
 			if (rb.Checked)
 				{
 				cbRds4.Enabled = false; // RDS is not available in AM mode
@@ -482,6 +486,7 @@ namespace CfgOctopus
 
 		else if (sender == rbAm5)
 			{
+			_sysCfg.Channels[4].ModoAm = rb.Checked;
 			if (rb.Checked)
 				{
 				cbRds5.Enabled = false; // RDS is not available in AM mode
@@ -499,6 +504,7 @@ namespace CfgOctopus
 			}
 		else if (sender == rbAm6)
 			{
+			_sysCfg.Channels[5].ModoAm = rb.Checked;
 			if (rb.Checked)
 				{
 				cbRds6.Enabled = false; // RDS is not available in AM mode
@@ -516,6 +522,7 @@ namespace CfgOctopus
 			}
 		else if (sender == rbAm7)
 			{
+			_sysCfg.Channels[6].ModoAm = rb.Checked;
 			if (rb.Checked)
 				{
 				cbRds7.Enabled = false; // RDS is not available in AM mode
@@ -534,6 +541,7 @@ namespace CfgOctopus
 		else 
 			{
 			// Any sender not matched above is treated as rbAm8.
+			_sysCfg.Channels[7].ModoAm = rb.Checked;
 			if (rb.Checked)
 				{
 				cbRds8.Enabled = false; // RDS is not available in AM mode
@@ -680,7 +688,8 @@ namespace CfgOctopus
 		// Ch1
 
 		cbAlr1.Checked = _sysCfg.Channels[0].AlrEnab; 
-		cbAud1.SelectedItem =  ("-" + _sysCfg.Channels[0].AudLev.ToString());
+		// Levels are listed in negative dB, and level 0 as "0".
+		cbAud1.SelectedItem =  (-_sysCfg.Channels[0].AudLev).ToString(ci);
 		cbEnab1.Checked = _sysCfg.Channels[0].Config;
 		if (_sysCfg.Channels[0].ModoAm)
 			{
@@ -718,7 +727,7 @@ namespace CfgOctopus
 		// Ch2
 
 		cbAlr2.Checked = _sysCfg.Channels[1].AlrEnab; 
-		cbAud2.SelectedItem =  ("-" + _sysCfg.Channels[1].AudLev.ToString());
+		cbAud2.SelectedItem =  (-_sysCfg.Channels[1].AudLev).ToString(ci);
 		cbEnab2.Checked = _sysCfg.Channels[1].Config;
 		if (_sysCfg.Channels[1].ModoAm)
 			{
@@ -750,7 +759,7 @@ namespace CfgOctopus
 		// Ch3
 
 		cbAlr3.Checked = _sysCfg.Channels[2].AlrEnab; 
-		cbAud3.SelectedItem =  ("-" + _sysCfg.Channels[2].AudLev.ToString());
+		cbAud3.SelectedItem =  (-_sysCfg.Channels[2].AudLev).ToString(ci);
 		cbEnab3.Checked = _sysCfg.Channels[2].Config;
 		if (_sysCfg.Channels[2].ModoAm)
 			{
@@ -782,7 +791,7 @@ namespace CfgOctopus
 		// Ch4
 
 		cbAlr4.Checked = _sysCfg.Channels[3].AlrEnab; 
-		cbAud4.SelectedItem =  ("-" + _sysCfg.Channels[3].AudLev.ToString());
+		cbAud4.SelectedItem =  (-_sysCfg.Channels[3].AudLev).ToString(ci);
 		cbEnab4.Checked = _sysCfg.Channels[3].Config;
 		if (_sysCfg.Channels[3].ModoAm)
 			{
@@ -814,7 +823,7 @@ namespace CfgOctopus
 		// Ch5
 
 		cbAlr5.Checked = _sysCfg.Channels[4].AlrEnab; 
-		cbAud5.SelectedItem =  ("-" + _sysCfg.Channels[4].AudLev.ToString());
+		cbAud5.SelectedItem =  (-_sysCfg.Channels[4].AudLev).ToString(ci);
 		cbEnab5.Checked = _sysCfg.Channels[4].Config;
 		if (_sysCfg.Channels[4].ModoAm)
 			{
@@ -846,7 +855,7 @@ namespace CfgOctopus
 		// Ch6
 
 		cbAlr6.Checked = _sysCfg.Channels[5].AlrEnab; 
-		cbAud6.SelectedItem =  ("-" + _sysCfg.Channels[5].AudLev.ToString());
+		cbAud6.SelectedItem =  (-_sysCfg.Channels[5].AudLev).ToString(ci);
 		cbEnab6.Checked = _sysCfg.Channels[5].Config;
 		if (_sysCfg.Channels[5].ModoAm)
 			{
@@ -878,7 +887,7 @@ namespace CfgOctopus
 		// Ch7
 
 		cbAlr7.Checked = _sysCfg.Channels[6].AlrEnab; 
-		cbAud7.SelectedItem =  ("-" + _sysCfg.Channels[6].AudLev.ToString());
+		cbAud7.SelectedItem =  (-_sysCfg.Channels[6].AudLev).ToString(ci);
 		cbEnab7.Checked = _sysCfg.Channels[6].Config;
 		if (_sysCfg.Channels[6].ModoAm)
 			{
@@ -911,7 +920,7 @@ namespace CfgOctopus
 		// Ch8
 
 		cbAlr8.Checked = _sysCfg.Channels[7].AlrEnab; 
-		cbAud8.SelectedItem =  ("-" + _sysCfg.Channels[7].AudLev.ToString());
+		cbAud8.SelectedItem =  (-_sysCfg.Channels[7].AudLev).ToString(ci);
 		cbEnab8.Checked = _sysCfg.Channels[7].Config;
 		if (_sysCfg.Channels[7].ModoAm)
 			{
@@ -976,6 +985,7 @@ namespace CfgOctopus
 		ci = new CultureInfo(Params.ciStr);
 
 		_sysCfg.NormAmer = rbAmerican.Checked;
+		_sysCfg.BeepEnabled = cbBeep.Checked;
 
 
 		// Ch1
@@ -984,8 +994,8 @@ namespace CfgOctopus
 		// 25.
 		_sysCfg.Channels[0].AudLev   = byte.Parse(cbAud1.SelectedItem.ToString().Replace("-", ""));
 		_sysCfg.Channels[0].Config   = cbEnab1.Checked;
-		// Freq is parsed by the mode still stored in _sysCfg. ModoAm is only taken from the radio
-		// button a few lines below, after this parse. Every channel block follows the same order.
+		// Freq is parsed by the mode in _sysCfg, which AmFmCheckedChanged keeps equal to the radio
+		// button. Every channel block follows the same order.
 		if (_sysCfg.Channels[0].ModoAm)
 			{
 			_sysCfg.Channels[0].Freq     = ushort.Parse(tbFreq1.Text);
@@ -1222,8 +1232,8 @@ namespace CfgOctopus
 					}
 				else
 					{
-					// Commas are replaced by dots before parsing with ci. The mode still comes
-					// from _sysCfg, not from the radio button.
+					// Commas are replaced by dots before parsing with ci. The mode comes from
+					// _sysCfg, which AmFmCheckedChanged keeps equal to the radio button.
 					freq = (ushort)(double.Parse(txbx.Text.Replace(',', '.'), ci) * 100);
 					}
 				
@@ -1357,7 +1367,7 @@ namespace CfgOctopus
 
 		if (_sysCfg.Channels[ch].ModoAm)
 			{
-			if (_sysCfg.NormAmer)
+			if (rbAmerican.Checked)
 				{
 				// American and European AM bands have separate limits and steps. FM uses one set
 				// whatever the standard.
