@@ -119,11 +119,6 @@ namespace CfgOctopus.Tests
 			return o.GetType().GetField(name, _flags).GetValue(o);
 		}
 
-		public static void SetField(object o, string name, object value)
-		{
-			o.GetType().GetField(name, _flags).SetValue(o, value);
-		}
-
 		public static T Control<T>(CfgOctopus form, string name)
 		{
 			return (T)Field(form, name);
