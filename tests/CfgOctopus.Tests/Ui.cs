@@ -23,11 +23,8 @@ namespace CfgOctopus.Tests
 			foreach (string name in new[] { "DefaultConfig.xml", "CfgOctopusHelp.htm" })
 			{
 				string target = Path.Combine(Application.StartupPath, name);
-				if (!File.Exists(target))
-				{
-					File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), target);
-					_placed.Add(target);
-				}
+				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), target, true);
+				_placed.Add(target);
 			}
 		}
 
