@@ -683,6 +683,7 @@ namespace CfgOctopus
 		CultureInfo         ci     = new CultureInfo(Params.ciStr);
 
 		rbAmerican.Checked = _sysCfg.NormAmer;
+		rbEurop.Checked    = !_sysCfg.NormAmer;
 		cbBeep.Checked     = _sysCfg.BeepEnabled;
 		
 		// Ch1
@@ -704,6 +705,7 @@ namespace CfgOctopus
 		// Setting Checked fires AmFmCheckedChanged only when the value changes. For that reason,
 		// the labels and RSSI list are also set explicitly below.
 		rbAm1.Checked = _sysCfg.Channels[0].ModoAm;
+		rbFm1.Checked = !_sysCfg.Channels[0].ModoAm;
 		cbMute1.Checked = _sysCfg.Channels[0].Mute;
 		cbRds1.Checked  = _sysCfg.Channels[0].RdsEnab;
 		
@@ -738,6 +740,7 @@ namespace CfgOctopus
 			tbFreq2.Text = ((double)_sysCfg.Channels[1].Freq / 100).ToString(ci);
 			}
 		rbAm2.Checked = _sysCfg.Channels[1].ModoAm;
+		rbFm2.Checked = !_sysCfg.Channels[1].ModoAm;
 		cbMute2.Checked = _sysCfg.Channels[1].Mute;
 		cbRds2.Checked  = _sysCfg.Channels[1].RdsEnab;
 
@@ -770,6 +773,7 @@ namespace CfgOctopus
 			tbFreq3.Text = ((double)_sysCfg.Channels[2].Freq / 100).ToString(ci);
 			}
 		rbAm3.Checked = _sysCfg.Channels[2].ModoAm;
+		rbFm3.Checked = !_sysCfg.Channels[2].ModoAm;
 		cbMute3.Checked = _sysCfg.Channels[2].Mute;
 		cbRds3.Checked  = _sysCfg.Channels[2].RdsEnab;
 
@@ -802,6 +806,7 @@ namespace CfgOctopus
 			tbFreq4.Text = ((double)_sysCfg.Channels[3].Freq / 100).ToString(ci);
 			}
 		rbAm4.Checked = _sysCfg.Channels[3].ModoAm;
+		rbFm4.Checked = !_sysCfg.Channels[3].ModoAm;
 		cbMute4.Checked = _sysCfg.Channels[3].Mute;
 		cbRds4.Checked  = _sysCfg.Channels[3].RdsEnab;
 
@@ -834,6 +839,7 @@ namespace CfgOctopus
 			tbFreq5.Text = ((double)_sysCfg.Channels[4].Freq / 100).ToString(ci);
 			}
 		rbAm5.Checked = _sysCfg.Channels[4].ModoAm;
+		rbFm5.Checked = !_sysCfg.Channels[4].ModoAm;
 		cbMute5.Checked = _sysCfg.Channels[4].Mute;
 		cbRds5.Checked  = _sysCfg.Channels[4].RdsEnab;
 
@@ -866,6 +872,7 @@ namespace CfgOctopus
 			tbFreq6.Text = ((double)_sysCfg.Channels[5].Freq / 100).ToString(ci);
 			}
 		rbAm6.Checked = _sysCfg.Channels[5].ModoAm;
+		rbFm6.Checked = !_sysCfg.Channels[5].ModoAm;
 		cbMute6.Checked = _sysCfg.Channels[5].Mute;
 		cbRds6.Checked  = _sysCfg.Channels[5].RdsEnab;
 
@@ -898,6 +905,7 @@ namespace CfgOctopus
 			tbFreq7.Text = ((double)_sysCfg.Channels[6].Freq / 100).ToString(ci);
 			}
 		rbAm7.Checked = _sysCfg.Channels[6].ModoAm;
+		rbFm7.Checked = !_sysCfg.Channels[6].ModoAm;
 		cbMute7.Checked = _sysCfg.Channels[6].Mute;
 		cbRds7.Checked  = _sysCfg.Channels[6].RdsEnab;
 
@@ -931,6 +939,7 @@ namespace CfgOctopus
 			tbFreq8.Text = ((double)_sysCfg.Channels[7].Freq / 100).ToString(ci);
 			}
 		rbAm8.Checked = _sysCfg.Channels[7].ModoAm;
+		rbFm8.Checked = !_sysCfg.Channels[7].ModoAm;
 		cbMute8.Checked = _sysCfg.Channels[7].Mute;
 		cbRds8.Checked  = _sysCfg.Channels[7].RdsEnab;
 

@@ -81,6 +81,21 @@ namespace CfgOctopus.Tests
 		}
 
 		[Fact]
+		public void LoadChecksEuropeanAndFmOverAmericanAndAm()
+		{
+			string file = Path.Combine(_dir, "europe.xml");
+			new Config().Save(file);
+			Ui.Control<RadioButton>(_form, "rbAmerican").Checked = true;
+			Ui.Answer(() => Ui.Control<RadioButton>(_form, "rbAm2").Checked = true);
+
+			Ui.Answer(() => Ui.Click(_form, "loadConfigurationToolStripMenuItem_Click"),
+				Ui.ChooseFile(Ui.Control<OpenFileDialog>(_form, "ofdConfig"), file));
+
+			Assert.True(Ui.Control<RadioButton>(_form, "rbEurop").Checked);
+			Assert.True(Ui.Control<RadioButton>(_form, "rbFm2").Checked);
+		}
+
+		[Fact]
 		public void HelpStartsTheShippedPage()
 		{
 			string page = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Properties.Resources.HelpFileName);
