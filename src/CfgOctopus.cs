@@ -1011,9 +1011,10 @@ namespace CfgOctopus
 			}
 		else
 			{
-			// FM text is in MHz and is stored in hundredths, so "104.5" gives 10450. The cast
-			// truncates. ci is the same culture _showCfg formats with, so the text round-trips.
-			_sysCfg.Channels[0].Freq     = (ushort)(double.Parse(tbFreq1.Text, ci) * 100);
+			// FM text is in MHz and is stored in hundredths, so "104.5" or "104,5" gives 10450, as
+			// FrqTxtLeave accepts it. The cast truncates. ci is the same culture _showCfg formats
+			// with, so the text round-trips.
+			_sysCfg.Channels[0].Freq     = (ushort)(double.Parse(tbFreq1.Text.Replace(',', '.'), ci) * 100);
 			}
 		
 		_sysCfg.Channels[0].ModoAm   = rbAm1.Checked;
@@ -1041,7 +1042,7 @@ namespace CfgOctopus
 			}
 		else
 			{
-			_sysCfg.Channels[1].Freq     = (ushort)(double.Parse(tbFreq2.Text, ci) * 100);
+			_sysCfg.Channels[1].Freq     = (ushort)(double.Parse(tbFreq2.Text.Replace(',', '.'), ci) * 100);
 			}
 		_sysCfg.Channels[1].ModoAm   = rbAm2.Checked;
 		_sysCfg.Channels[1].Mute     = cbMute2.Checked;
@@ -1066,7 +1067,7 @@ namespace CfgOctopus
 			}
 		else
 			{
-			_sysCfg.Channels[2].Freq     = (ushort)(double.Parse(tbFreq3.Text, ci) * 100);
+			_sysCfg.Channels[2].Freq     = (ushort)(double.Parse(tbFreq3.Text.Replace(',', '.'), ci) * 100);
 			}
 		_sysCfg.Channels[2].ModoAm   = rbAm3.Checked;
 		_sysCfg.Channels[2].Mute     = cbMute3.Checked;
@@ -1091,7 +1092,7 @@ namespace CfgOctopus
 			}
 		else
 			{
-			_sysCfg.Channels[3].Freq     = (ushort)(double.Parse(tbFreq4.Text, ci) * 100);
+			_sysCfg.Channels[3].Freq     = (ushort)(double.Parse(tbFreq4.Text.Replace(',', '.'), ci) * 100);
 			}
 		_sysCfg.Channels[3].ModoAm   = rbAm4.Checked;
 		_sysCfg.Channels[3].Mute     = cbMute4.Checked;
@@ -1117,7 +1118,7 @@ namespace CfgOctopus
 			}
 		else
 			{
-			_sysCfg.Channels[4].Freq     = (ushort)(double.Parse(tbFreq5.Text, ci) * 100);
+			_sysCfg.Channels[4].Freq     = (ushort)(double.Parse(tbFreq5.Text.Replace(',', '.'), ci) * 100);
 			}
 		_sysCfg.Channels[4].ModoAm   = rbAm5.Checked;
 		_sysCfg.Channels[4].Mute     = cbMute5.Checked;
@@ -1143,7 +1144,7 @@ namespace CfgOctopus
 			}
 		else
 			{
-			_sysCfg.Channels[5].Freq     = (ushort)(double.Parse(tbFreq6.Text, ci) * 100);
+			_sysCfg.Channels[5].Freq     = (ushort)(double.Parse(tbFreq6.Text.Replace(',', '.'), ci) * 100);
 			}
 		_sysCfg.Channels[5].ModoAm   = rbAm6.Checked;
 		_sysCfg.Channels[5].Mute     = cbMute6.Checked;
@@ -1169,7 +1170,7 @@ namespace CfgOctopus
 			}
 		else
 			{
-			_sysCfg.Channels[6].Freq     = (ushort)(double.Parse(tbFreq7.Text, ci) * 100);
+			_sysCfg.Channels[6].Freq     = (ushort)(double.Parse(tbFreq7.Text.Replace(',', '.'), ci) * 100);
 			}
 		_sysCfg.Channels[6].ModoAm   = rbAm7.Checked;
 		_sysCfg.Channels[6].Mute     = cbMute7.Checked;
@@ -1195,7 +1196,7 @@ namespace CfgOctopus
 			}
 		else
 			{
-			_sysCfg.Channels[7].Freq     = (ushort)(double.Parse(tbFreq8.Text, ci) * 100);
+			_sysCfg.Channels[7].Freq     = (ushort)(double.Parse(tbFreq8.Text.Replace(',', '.'), ci) * 100);
 			}
 		_sysCfg.Channels[7].ModoAm   = rbAm8.Checked;
 		_sysCfg.Channels[7].Mute     = cbMute8.Checked;

@@ -49,6 +49,9 @@ namespace CfgOctopus.Tests
 			string file = Path.Combine(_dir, "saved.xml");
 			Ui.Control<TextBox>(_form, "tbFreq2").Text = "104.5";
 			Ui.Control<CheckBox>(_form, "cbMute3").Checked = true;
+			TextBox comma = Ui.Control<TextBox>(_form, "tbFreq4");
+			comma.Text = "90,1";
+			Assert.Empty(Ui.Answer(() => Ui.Call(_form, "FrqTxtLeave", comma, EventArgs.Empty)));
 
 			Ui.Answer(() => Ui.Click(_form, "saveConfigurationToolStripMenuItem_Click"),
 				Ui.ChooseFile(Ui.Control<SaveFileDialog>(_form, "sfdConfig"), file));
@@ -56,6 +59,7 @@ namespace CfgOctopus.Tests
 			Config saved = Config.FromFile(file);
 			Assert.Equal(10450, saved.Channels[1].Freq);
 			Assert.True(saved.Channels[2].Mute);
+			Assert.Equal(9010, saved.Channels[3].Freq);
 		}
 
 		[Fact]
