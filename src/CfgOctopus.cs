@@ -1668,7 +1668,15 @@ namespace CfgOctopus
 		_sp.RtsEnable = _sysCfg.SpRts;
 		_sp.StopBits  = _sysCfg.SpStopBits;
 
-		_sp.Open();
+		try
+			{
+			_sp.Open();
+			}
+		catch (UnauthorizedAccessException)
+			{
+			// The port is held by another program, so it is skipped.
+			return;
+			}
 
 		_sendPacket(CmdAns.CmdTest,null);
 

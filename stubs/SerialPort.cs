@@ -1,8 +1,8 @@
 // Stand-in for System.IO.Ports.SerialPort, compiled in place of the framework's class when the
 // build is not on Windows. Mono never raises DataReceived on Linux and cannot open a
 // pseudo-terminal as a port, so no outside program can play the receiver: this port has the
-// receiver stand-in (Receiver.cs) on its other end instead of a wire. It holds only the members
-// that the program calls.
+// receiver stand-in (Receiver.cs) on its other end instead of a wire. As a real port, it opens
+// for one owner at a time. It holds only the members that the program calls.
 using System;
 using System.Collections.Generic;
 using CfgOctopus.Stubs;
@@ -38,6 +38,7 @@ namespace System.IO.Ports
 		private readonly string _portName;
 		private readonly Queue<byte> _input = new Queue<byte>();
 		private bool _isOpen;
+		private static readonly HashSet<string> _openPorts = new HashSet<string>();
 		#endregion ------------------------------------------------------------------
 		#region Constructors/Destructors   ------------------------------------------------------------------
 		public SerialPort(string portName)
@@ -61,11 +62,25 @@ namespace System.IO.Ports
 
 		public void Open()
 		{
+			lock (_openPorts)
+			{
+				if (!_openPorts.Add(_portName))
+				{
+					throw new UnauthorizedAccessException("Access to the port '" + _portName + "' is denied.");
+				}
+			}
 			_isOpen = true;
 		}
 
 		public void Close()
 		{
+			lock (_openPorts)
+			{
+				if (_isOpen)
+				{
+					_openPorts.Remove(_portName);
+				}
+			}
 			_isOpen = false;
 		}
 

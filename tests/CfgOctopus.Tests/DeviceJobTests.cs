@@ -39,6 +39,15 @@ namespace CfgOctopus.Tests
 			Assert.False(Ui.Control<Button>(_form, "btPrg").Enabled || Ui.Control<Button>(_form, "btRead").Enabled);
 			Assert.False(Ui.Control<ToolStripMenuItem>(_form, "serveAlarmsToolStripMenuItem").Enabled);
 
+			// Another program holds COM1: the port test passes over it. It is called here, as the
+			// test host outlives what the search's worker thread throws, where the program ends.
+			Type portType = typeof(CfgOctopus).Assembly.GetType("System.IO.Ports.SerialPort");
+			using (IDisposable held = (IDisposable)Activator.CreateInstance(portType, "COM1"))
+			{
+				Ui.Call(held, "Open");
+				Ui.Call(_form, "_thTestCom", "COM1");
+			}
+
 			Assert.Equal(new[] { "No target found." },
 				Ui.Answer(() => Ui.Click(_form, "reconnectToolStripMenuItem_Click")));
 

@@ -9,7 +9,7 @@ namespace CfgOctopus.Tests
 	/// <summary>
 	/// How the window's SerPortRx takes the receiver's frames from the port.
 	/// </summary>
-	public class ProtocolTests
+	public class ProtocolTests : IDisposable
 	{
 		private readonly object _port;
 		private readonly object _rx;
@@ -20,6 +20,11 @@ namespace CfgOctopus.Tests
 			_port = Activator.CreateInstance(portType, "COM1");
 			portType.GetMethod("Open").Invoke(_port, null);
 			_rx = Activator.CreateInstance(typeof(CfgOctopus).GetNestedType("SerPortRx", BindingFlags.NonPublic), _port);
+		}
+
+		public void Dispose()
+		{
+			((IDisposable)_port).Dispose();
 		}
 
 		private void _arrive(params byte[] bytes)
