@@ -174,6 +174,7 @@ namespace CfgOctopus
 		private bool       _flgAmWarn;
 		private Config     _sysCfg;
 		private bool       _flgDevFound;
+		private bool       _flgCfgRead;
 		private string     _strComName;
 		private SerPortRx  _spRx;
 		/// <summary>
@@ -1755,11 +1756,18 @@ namespace CfgOctopus
 
 		_sendPacket(CmdAns.CmdReadCfg, null);
 
-		// Joined on the UI thread, so the form is frozen until _thRecConf sees the end frame.
-		// _showCfg then displays what was received.
+		// Joined on the UI thread, so the form is frozen until _thRecConf sees the end frame or
+		// gives up. When the end frame came, _showCfg then displays what was received.
 		Thread threadRec = new Thread(_thRecConf);
 		threadRec.Start();
 		threadRec.Join();
+
+		if (!_flgCfgRead)
+			{
+			MessageBox.Show("No answer from the target.", "Reading target",
+				MessageBoxButtons.OK, MessageBoxIcon.Error);
+			return;
+			}
 
 		MessageBox.Show("Configuration successfully read.", "Reading target",
 			MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1788,15 +1796,17 @@ namespace CfgOctopus
 		private void _thRecConf()
 		{
 		bool loopRx = true;
+		int  cntIdle = 0;     // polls without a frame
 		Properties.Settings Params = new Properties.Settings();
 
 		loopRx = true;
+		_flgCfgRead = false;
 		// This clears a flag left by an earlier exchange, so a stale frame is not processed as
 		// part of this read.
 		_spRx.PacketRec = false;
 
-		// The loop exits only when an AnsEndRec frame arrives. The UI thread is blocked in Join
-		// until then.
+		// The loop exits when an AnsEndRec frame arrives, or after two seconds without a frame.
+		// The UI thread is blocked in Join until then.
 		while (loopRx)
 			{
 			Thread.Sleep(50); // Empirical delay established to guarantee enough reception
@@ -1804,6 +1814,7 @@ namespace CfgOctopus
 
 			if (_spRx.PacketRec)
 				{
+				cntIdle = 0;
 				switch ((CmdAns)_spRx.BufferDat[0])
 					{
 					case CmdAns.AnsRecStandard:
@@ -1841,12 +1852,17 @@ namespace CfgOctopus
 					break;
 					case CmdAns.AnsEndRec:
 						loopRx = false;
+						_flgCfgRead = true;
 					break;
 					
 					}
 				// Cleared after every frame, including unknown commands, so the next frame can be
 				// taken.
 				_spRx.PacketRec = false;
+				}
+			else if (++cntIdle == 40)
+				{
+				loopRx = false;
 				}
 			
 			

@@ -92,6 +92,12 @@ namespace CfgOctopus.Tests
 			Assert.Equal("-35", Ui.Control<ComboBox>(_form, "cbRssi7").SelectedItem);
 			Assert.True(Ui.Control<CheckBox>(_form, "cbMute7").Checked);
 			Assert.Equal("Target", Ui.Control<Label>(_form, "lbCfgFile").Text);
+
+			Environment.SetEnvironmentVariable("CFGOCTOPUS_UNPLUGGED", "1");
+			Ui.Control<TextBox>(_form, "tbFreq7").Text = "88";
+			Assert.Equal(new[] { "No answer from the target." },
+				Ui.Answer(() => Ui.Click(_form, "btRead_Click")));
+			Assert.Equal("88", Ui.Control<TextBox>(_form, "tbFreq7").Text);
 		}
 
 		[Fact]
