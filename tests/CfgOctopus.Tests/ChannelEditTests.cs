@@ -70,7 +70,7 @@ namespace CfgOctopus.Tests
 		}
 
 		[Fact]
-		public void SaveProgramAndLoadCarryBeepAndAudioLevelZero()
+		public void SaveProgramAndLoadCarryBeepAudioLevelZeroAndAmFrequency()
 		{
 			string file = Path.Combine(Path.GetTempPath(), "CfgOctopusTests" + Guid.NewGuid().ToString("N") + ".xml");
 			TextWriter stdout = Console.Out;
@@ -79,6 +79,8 @@ namespace CfgOctopus.Tests
 			{
 				_control<CheckBox>("cbBeep").Checked = true;
 				_control<ComboBox>("cbAud5").SelectedItem = "0";
+				Ui.Answer(() => _control<RadioButton>("rbAm2").Checked = true);
+				_control<TextBox>("tbFreq2").Text = "999";
 
 				Ui.Answer(() => Ui.Click(_form, "saveConfigurationToolStripMenuItem_Click"),
 					Ui.ChooseFile(_control<SaveFileDialog>("sfdConfig"), file));
@@ -88,6 +90,7 @@ namespace CfgOctopus.Tests
 				Config saved = Config.FromFile(file);
 				Assert.True(saved.BeepEnabled);
 				Assert.Equal(0, saved.Channels[4].AudLev);
+				Assert.Equal(999, saved.Channels[1].Freq);
 				Assert.Contains("Receiver: standard American=False Beep=True", receiverLog.ToString());
 				Assert.Contains("Receiver: channel 4 Freq=8750 Rssi=80 AudLev=0 ", receiverLog.ToString());
 
