@@ -1226,7 +1226,7 @@ namespace CfgOctopus
 
 		// True here means the entry was rejected, either by a parse failure or by
 		// _checkChFreqData. Focus then returns to the box.
-		bool    strValid               = false;        // valid str flag
+		bool    strInvalid             = false;        // invalid str flag
 
 		try
 			{
@@ -1249,7 +1249,7 @@ namespace CfgOctopus
 					}
 				
 				
-				strValid = !_checkChFreqData(0, freq);
+				strInvalid = !_checkChFreqData(0, freq);
 				}
 			else if (sender == tbFreq2)
 				{
@@ -1262,7 +1262,7 @@ namespace CfgOctopus
 					freq = (ushort)(double.Parse(txbx.Text.Replace(',', '.'), ci) * 100);
 					}
 
-				strValid = !_checkChFreqData(1, freq);
+				strInvalid = !_checkChFreqData(1, freq);
 				}
 			else if (sender == tbFreq3)
 				{
@@ -1275,7 +1275,7 @@ namespace CfgOctopus
 					freq = (ushort)(double.Parse(txbx.Text.Replace(',', '.'), ci) * 100);
 					}
 
-				strValid = !_checkChFreqData(2, freq);
+				strInvalid = !_checkChFreqData(2, freq);
 				}
 			else if (sender == tbFreq4)
 				{
@@ -1288,7 +1288,7 @@ namespace CfgOctopus
 					freq = (ushort)(double.Parse(txbx.Text.Replace(',', '.'), ci) * 100);
 					}
 
-				strValid = !_checkChFreqData(3, freq);
+				strInvalid = !_checkChFreqData(3, freq);
 				}
 
 			else if (sender == tbFreq5)
@@ -1302,7 +1302,7 @@ namespace CfgOctopus
 					freq = (ushort)(double.Parse(txbx.Text.Replace(',', '.'), ci) * 100);
 					}
 
-				strValid = !_checkChFreqData(4, freq);
+				strInvalid = !_checkChFreqData(4, freq);
 				}
 
 			else if (sender == tbFreq6)
@@ -1316,7 +1316,7 @@ namespace CfgOctopus
 					freq = (ushort)(double.Parse(txbx.Text.Replace(',', '.'), ci) * 100);
 					}
 
-				strValid = !_checkChFreqData(5, freq);
+				strInvalid = !_checkChFreqData(5, freq);
 				}
 
 			else if (sender == tbFreq7)
@@ -1330,7 +1330,7 @@ namespace CfgOctopus
 					freq = (ushort)(double.Parse(txbx.Text.Replace(',', '.'), ci) * 100);
 					}
 				
-				strValid = !_checkChFreqData(6, freq);
+				strInvalid = !_checkChFreqData(6, freq);
 				}
 
 			else if (sender == tbFreq8)
@@ -1344,7 +1344,7 @@ namespace CfgOctopus
 					freq = (ushort)(double.Parse(txbx.Text.Replace(',', '.'), ci) * 100);
 					}
 				
-				strValid = !_checkChFreqData(7, freq);
+				strInvalid = !_checkChFreqData(7, freq);
 				}
 
 			}
@@ -1352,10 +1352,10 @@ namespace CfgOctopus
 			{
 			MessageBox.Show("Invalid format.", "Error",
 				MessageBoxButtons.OK, MessageBoxIcon.Error);
-			strValid = true;
+			strInvalid = true;
 			}
 
-		if (strValid)
+		if (strInvalid)
 			{
 			txbx.Focus();
 			txbx.SelectAll();
@@ -1372,7 +1372,7 @@ namespace CfgOctopus
 		// Returns true when the value is valid. It shows its own error box, so callers only need
 		// to react to the result.
 		bool    payloadValid           = true;         // payload validity
-		bool    strictErr              = false;        // range err
+		bool    rangeErr               = false;        // range err
 
 		Properties.Settings Params = new Properties.Settings();
 
@@ -1385,8 +1385,8 @@ namespace CfgOctopus
 				if (value < Params.MinAmAmFreq || value > Params.MaxAmAmFreq)
 					{
 					payloadValid = false;
-					// strictErr only selects which message is shown.
-					strictErr    = true;
+					// rangeErr only selects which message is shown.
+					rangeErr     = true;
 					}
 				else if ((value - Params.MinAmAmFreq) % Params.AmAmChan != 0)
 					{
@@ -1394,7 +1394,7 @@ namespace CfgOctopus
 					// minimum must be a multiple of the step. With a step of 10, a value 25 above
 					// the minimum leaves 5 and is rejected.
 					payloadValid = false;
-					strictErr    = false;
+					rangeErr     = false;
 					}
 				}
 			else
@@ -1402,12 +1402,12 @@ namespace CfgOctopus
 				if (value < Params.MinAmEuFreq || value > Params.MaxAmEuFreq)
 					{
 					payloadValid = false;
-					strictErr    = true;
+					rangeErr     = true;
 					}
 				else if ((value - Params.MinAmEuFreq) % Params.AmEuChan != 0)
 					{
 					payloadValid = false;
-					strictErr    = false;
+					rangeErr     = false;
 					}
 				}	
 			}
@@ -1416,14 +1416,14 @@ namespace CfgOctopus
 			if (value < Params.MinFmFreq || value > Params.MaxFmFreq)
 				{
 				payloadValid = false;
-				strictErr    = true;
+				rangeErr     = true;
 				}
 			else
 				{
 				if ((value - Params.MinFmFreq) % Params.FmChan != 0)
 					{
 					payloadValid = false;
-					strictErr    = false;
+					rangeErr     = false;
 					}
 				}
 			}
@@ -1432,7 +1432,7 @@ namespace CfgOctopus
 		// Message of error
 		if (!payloadValid)
 			{
-			if (strictErr)
+			if (rangeErr)
 				{
 				MessageBox.Show("Frequency out of range.", "Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
