@@ -1460,9 +1460,7 @@ namespace CfgOctopus
 
 		Properties.Settings Params = new Properties.Settings();
 
-		byte [] data = null;
-
-		data = new byte[Params.LengthNormaCfgPack];
+		byte [] data = new byte[Params.LengthNormaCfgPack];
 
 		// Send normalization config
 
@@ -1741,8 +1739,6 @@ namespace CfgOctopus
 		
 		_sp.Write(dataSnd, 0, dataSnd.Length);
 
-		return;
-
 		}
 
 	// Read target
@@ -1799,7 +1795,6 @@ namespace CfgOctopus
 		int  cntIdle = 0;     // polls without a frame
 		Properties.Settings Params = new Properties.Settings();
 
-		loopRx = true;
 		_flgCfgRead = false;
 		// This clears a flag left by an earlier exchange, so a stale frame is not processed as
 		// part of this read.
