@@ -67,20 +67,20 @@ namespace CfgOctopus
             XmlDoc.Load(filename);
             // Configuração Serial
             cfg.SpBaudRate = int.Parse(
-                XmlDoc.DocumentElement["Serial"].Attributes["br"].Value.ToString());
+                XmlDoc.DocumentElement["Serial"].Attributes["br"].Value);
             // Every attribute except parity and sb is required and parsed strictly; Boolean.Parse
             // accepts only "True" or "False" in any case, which matches what bool.ToString writes
             // in Save.
             cfg.SpDataBits = int.Parse(
-                XmlDoc.DocumentElement["Serial"].Attributes["db"].Value.ToString());
+                XmlDoc.DocumentElement["Serial"].Attributes["db"].Value);
             cfg.SpDtr = Boolean.Parse(
-                XmlDoc.DocumentElement["Serial"].Attributes["dtr"].Value.ToString());
+                XmlDoc.DocumentElement["Serial"].Attributes["dtr"].Value);
             cfg.SpRts = Boolean.Parse(
-                XmlDoc.DocumentElement["Serial"].Attributes["rts"].Value.ToString());
+                XmlDoc.DocumentElement["Serial"].Attributes["rts"].Value);
 
             // Parity is written with the enum's ToString, so the names matched here are exactly
             // those Save produces; any other text falls back to None instead of failing.
-            switch (XmlDoc.DocumentElement["Serial"].Attributes["parity"].Value.ToString())
+            switch (XmlDoc.DocumentElement["Serial"].Attributes["parity"].Value)
             {
                 case "Even":
                     cfg.SpParity = Parity.Even;
@@ -102,7 +102,7 @@ namespace CfgOctopus
 
             // Same rule as parity: unknown stop-bit text becomes One. "None" maps to
             // StopBits.None, which a SerialPort rejects when it is assigned.
-            switch (XmlDoc.DocumentElement["Serial"].Attributes["sb"].Value.ToString())
+            switch (XmlDoc.DocumentElement["Serial"].Attributes["sb"].Value)
             {
                 case "Two":
                     cfg.SpStopBits = StopBits.Two;
@@ -124,9 +124,9 @@ namespace CfgOctopus
 
             // User config
             cfg.NormAmer = Boolean.Parse(
-                XmlDoc.DocumentElement["Global"].Attributes["Amer"].Value.ToString());
+                XmlDoc.DocumentElement["Global"].Attributes["Amer"].Value);
             cfg.BeepEnabled = Boolean.Parse(
-                XmlDoc.DocumentElement["Global"].Attributes["BeepEnabled"].Value.ToString());
+                XmlDoc.DocumentElement["Global"].Attributes["BeepEnabled"].Value);
 
             for (int i = 0; i < _numChn; i++)
             {
@@ -140,21 +140,21 @@ namespace CfgOctopus
                 // overflows a byte. Nothing is caught, so the whole load fails and no partial
                 // Config is returned.
                 cfg.Channels[i].AlrEnab = Boolean.Parse(
-                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Alr"].Value.ToString());
+                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Alr"].Value);
                 cfg.Channels[i].AudLev = byte.Parse(
-                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Aud"].Value.ToString());
+                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Aud"].Value);
                 cfg.Channels[i].Config = Boolean.Parse(
-                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Cfg"].Value.ToString());
+                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Cfg"].Value);
                 cfg.Channels[i].Freq = ushort.Parse(
-                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Freq"].Value.ToString());
+                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Freq"].Value);
                 cfg.Channels[i].ModoAm = Boolean.Parse(
-                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Am"].Value.ToString());
+                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Am"].Value);
                 cfg.Channels[i].Mute = Boolean.Parse(
-                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Mute"].Value.ToString());
+                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Mute"].Value);
                 cfg.Channels[i].RdsEnab = Boolean.Parse(
-                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Rds"].Value.ToString());
+                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Rds"].Value);
                 cfg.Channels[i].Rssi = byte.Parse(
-                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Rssi"].Value.ToString());
+                    XmlDoc.DocumentElement[ChanStr.ToString()].Attributes["Rssi"].Value);
             }
             
             return cfg;
